@@ -69,7 +69,7 @@ public class DataBase_SQL
     /// <param name="TableName">نام جدول</param>
     /// <param name="Field_Names">نام فیلدهای مورد نظر. در صورت وارد کردن مقداری غیر از خالی در پارامتر زیر، باید تعداد مقدار فیلدها با تعداد مقادیر برابر باشد</param>
     /// <param name="SQL_Values">در صورت وجود پارامترهایی در SQL مقدار آنها</param>
-    public static DataTable Action(DBOperation Operation, Condition Cond, string TableName, string Field_Names, params object[] SQL_Values)
+    public static DataTable Action(DBOperation Operation, Condition Cond, string TableName, string Field_Names = "", params object[] SQL_Values)
     {
         //================== معرفی اتصال با بانک اطلاعاتی
         Initialize();
@@ -266,7 +266,9 @@ public class DataBase_SQL
     /// این متد برای کار با بانک استفاده می گردد
     /// </summary>
     /// <param name="StrSQL">عمل مورد نظر بر روی بانک</param>
-    public static void Bank_Action(string StrSQL)
+    /// <param name="Field_Names">نام پارامترهای موجود در SQL، مانند متد Action</param>
+    /// <param name="SQL_Values">مقدار پارامترها</param>
+    public static void Bank_Action(string StrSQL, string Field_Names = "", params object[] SQL_Values)
     {
         //================== معرفی اتصال با بانک اطلاعاتی
         Initialize();
@@ -274,7 +276,9 @@ public class DataBase_SQL
         //================== خالی کردن پارامترها
         Cmd.Parameters.Clear();
 
-        // Raw SQL text is run as given, with no parameters.
+        // Raw SQL text is run as given; "A,B" with two values binds them as @A and @B.
+        string[] FieldsArray = Field_Names.Replace(" ", "").Replace("@", "").Split(',');
+        for (int i = 0; i < SQL_Values.Length; i++) Cmd.Parameters.AddWithValue("@" + FieldsArray[i], SQL_Values[i]);
         Cmd.CommandText = StrSQL;
         Cmd.ExecuteNonQuery();
     }

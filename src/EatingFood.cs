@@ -81,7 +81,7 @@ namespace Self_Project
       // Searches by student number. S2_Click is the same except it searches by card number.
       DataTable dt = new DataTable();
       //
-      dt = objStd.Search_Student(Student.SearchType.شماره_دانشجوئی, txt_Student_ID.TEXT);
+      dt = objStd.Search_Student(Student.SearchType.StudentID, txt_Student_ID.TEXT);
       // --
       if (dt.Rows.Count == 0)
       {
@@ -120,7 +120,7 @@ private void S2_Click(object sender, EventArgs e)
     {
       DataTable dt = new DataTable();
       //
-      dt = objStd.Search_Student(Student.SearchType.کد_کارت, txt_Cart_ID.TEXT);
+      dt = objStd.Search_Student(Student.SearchType.CartID, txt_Cart_ID.TEXT);
       // --
       if (dt.Rows.Count == 0)
       {

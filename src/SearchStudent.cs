@@ -80,7 +80,7 @@ namespace Self_Project
             if (txt_Student_ID.TEXT == "")
                 DGV1.DataSource = Std.Search_Student(Student.SearchType.None, new string[0]);
             else
-                DGV1.DataSource = Std.Search_Student(Student.SearchType.Student_ID, txt_Student_ID.TEXT);
+                DGV1.DataSource = Std.Search_Student(Student.SearchType.StudentID, txt_Student_ID.TEXT);
             RenameDGV();
         }
 
@@ -89,7 +89,7 @@ namespace Self_Project
             if (txt_Cart_ID.TEXT == "")
                 DGV1.DataSource = Std.Search_Student(Student.SearchType.None, new string[0]);
             else
-                DGV1.DataSource = Std.Search_Student(Student.SearchType.Cart_ID, txt_Cart_ID.TEXT);
+                DGV1.DataSource = Std.Search_Student(Student.SearchType.CartID, txt_Cart_ID.TEXT);
             RenameDGV();
         }
 

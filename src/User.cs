@@ -129,4 +129,23 @@ namespace Self_Project
 
 
     }
+
+    internal class User_Exceptions_UserName : ApplicationException
+    {
+        public User_Exceptions_UserName() : base("نام کاربری وارد شده، معتبر نیست")
+        {
+        }
+    }
+    internal class User_Exceptions_Password : ApplicationException
+    {
+        public User_Exceptions_Password() : base("رمز عبور باید حداقل ۶ کاراکتر باشد")
+        {
+        }
+    }
+    internal class User_Exceptions_NoManageUserRemine : ApplicationException
+    {
+        public User_Exceptions_NoManageUserRemine() : base("هیچ کاربر دیگری اجازه مدیریت کاربران را ندارد")
+        {
+        }
+    }
 }

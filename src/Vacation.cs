@@ -108,4 +108,17 @@ namespace Self_Project
         }
         #endregion
     }
+
+    internal class Vacation_Exceptions_WeekNum : ApplicationException
+    {
+        public Vacation_Exceptions_WeekNum() : base("شماره هفته وارد شده، معتبر نیست")
+        {
+        }
+    }
+    internal class Vacation_Exceptions_Tarikh : ApplicationException
+    {
+        public Vacation_Exceptions_Tarikh() : base("تاریخ وارد شده، معتبر نیست")
+        {
+        }
+    }
 }

@@ -1,0 +1,35 @@
+namespace Self_Project.Properties {
+    
+    
+    /// <summary>
+    /// The images of the dialogs' buttons, from Resources.resx.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("Self_Project.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        internal static System.Drawing.Bitmap OK {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("OK")));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Cancel {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Cancel")));
+            }
+        }
+    }
+}
