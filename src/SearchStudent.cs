@@ -7,8 +7,9 @@ using SSG_TextBox;
 namespace Self_Project
 {
     /// <summary>
-    /// Lookup window for students. It hides instead of closing on a double-click, so the caller can
-    /// still read STDNUM afterwards.
+    /// Lookup window for students. It closes on a double-click; a dialog is not disposed on closing,
+    /// so the caller can still read STDNUM afterwards. (Under Mono, a dialog that only hides leaves
+    /// the window that opened it disabled.)
     /// </summary>
     public class SearchStudent : Form
     {
@@ -126,7 +127,7 @@ namespace Self_Project
                 return;
             // Uses the current cell's row, which the double-click has already selected.
             STDNUM = DGV1.Rows[DGV1.CurrentCell.RowIndex].Cells[0].Value.ToString();
-            this.Hide();
+            this.Close();
         }
 
         private void SearchStudent_Activated(object sender, EventArgs e)

@@ -14,19 +14,25 @@ namespace Self_Project.Tests
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         /// <summary>
-        /// Runs Act, answering each message box with Reply; returns the texts they showed.
+        /// Runs Act, answering each message box with Reply and handing any other new dialog to
+        /// OnDialog; returns the texts the message boxes showed.
         /// </summary>
-        public static List<string> Run(Action Act, DialogResult Reply = DialogResult.OK)
+        public static List<string> Run(Action Act, DialogResult Reply = DialogResult.OK, Action<Form> OnDialog = null)
         {
             List<string> Shown = new List<string>();
-            HashSet<Form> Seen = new HashSet<Form>();
+            HashSet<Form> Seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             using (Timer T = new Timer { Interval = 50 })
             {
                 T.Tick += (s, e) =>
                 {
                     foreach (Form F in Application.OpenForms.Cast<Form>().ToArray())
-                        if (F.GetType().Name == "MessageBoxForm" && Seen.Add(F))
+                        if (F.Visible && Seen.Add(F))
                         {
+                            if (F.GetType().Name != "MessageBoxForm")
+                            {
+                                if (F.Modal) OnDialog?.Invoke(F);
+                                continue;
+                            }
                             Shown.Add((string)F.GetType().GetField("msgbox_text", Any).GetValue(F));
                             F.DialogResult = Reply;
                         }

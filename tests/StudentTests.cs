@@ -102,40 +102,60 @@ namespace Self_Project.Tests
             }
         }
 
+        /// <summary>
+        /// Picks the student in the search window that the form opens, as a user double-clicks its row.
+        /// </summary>
+        static void OpenFor(Form F, string StdNum)
+        {
+            Dialogs.Run(F.Show, OnDialog: Search =>
+            {
+                Dialogs.Get<SSGTextBox>(Search, "txt_Student_ID").TEXT = StdNum;
+                DataGridView DGV = Dialogs.Get<DataGridView>(Search, "DGV1");
+                DGV.CurrentCell = DGV.Rows[0].Cells[1];
+                Dialogs.Click(Search, "DGV1_DoubleClick");
+            });
+            Assert.True(F.Enabled);
+        }
+
         [Fact]
-        public void ChangeStudentShowsTheTypeAndMovesReservesWithANewNumber()
+        public void ChangeStudentShowsThePickedStudentAndSavesTheEdits()
         {
             NewStudent(111112, 222223);
-            AddReserve(111112);
-            Student S = new Student();
-            S.ShowInfo("111112");
-            using (Form F = new Form())
+            NewStudent(111114, 222225, "مریم", "احمدی", 0);
+            AddReserve(111114);
+            using (ChangeStudent F = new ChangeStudent())
             {
-                ComboBox Types = new ComboBox();
-                F.Controls.Add(Types);
-                F.Show();
-                new StudentType().ShowModels(Types);
-                Types.SelectedValue = S.Type;
-                Assert.Equal("شبانه", Types.Text);
-                Assert.Equal((sbyte)1, Convert.ToSByte(Types.SelectedValue));
+                OpenFor(F, "111114");
+                Assert.Equal("مریم", Dialogs.Get<SSGTextBox>(F, "txt_Student_Name").TEXT);
+                ComboBox Types = Dialogs.Get<ComboBox>(F, "txt_Student_Type");
+                Assert.Equal("روزانه", Types.Text);
+                Dialogs.Get<SSGTextBox>(F, "txt_Student_ID").TEXT = "111112";
+                Assert.Equal("شماره دانشجویی وارد شده، تکراری است", Dialogs.Click(F, "btn_OK_Click").Single());
+                Dialogs.Get<SSGTextBox>(F, "txt_Student_ID").TEXT = "111119";
+                Dialogs.Get<SSGTextBox>(F, "txt_Student_Family").TEXT = "کریمی";
+                Types.SelectedIndex = 1;
+                Assert.Equal("اطلاعات با موفقیت تغییر یافت", Dialogs.Click(F, "btn_OK_Click").Single());
             }
-
-            S.ID = 111119;
-            S.Family = "کریمی";
-            S.ChangeInfo(Student.ChangeType.Student, "111112");
-            Assert.Equal(0, S.Search_Student(Student.SearchType.StudentID, "111112").Rows.Count);
-            Assert.Equal("کریمی", S.Search_Student(Student.SearchType.StudentID, "111119").Rows[0]["Famil"]);
-            Assert.Equal(0, Reserves(111112));
+            Student S = new Student();
+            S.ShowInfo("111119");
+            Assert.Equal(new object[] { "مریم", "کریمی", (sbyte)1 }, new object[] { S.Name, S.Family, S.Type });
+            Assert.False(new Student { ID = 111114 }.IsDuplicate(Student.ControlType.Student_ID));
+            Assert.Equal(0, Reserves(111114));
             Assert.Equal(1, Reserves(111119));
         }
 
         [Fact]
         public void ChangeHesabChangesTheAmountAlone()
         {
-            Student S = NewStudent(111112, 222223);
-            S.Price = 9000;
-            S.Name = "حسن";
-            S.ChangeInfo(Student.ChangeType.Price);
+            NewStudent(111112, 222223);
+            using (ChangeHesab F = new ChangeHesab())
+            {
+                OpenFor(F, "111112");
+                Assert.Equal("شبانه", Dialogs.Get<ComboBox>(F, "txt_Student_Type").Text);
+                Dialogs.Get<SSGTextBox>(F, "txt_Student_Name").TEXT = "حسن";
+                Dialogs.Get<SSGTextBox>(F, "txt_Student_Price").TEXT = "9000";
+                Assert.Equal("اطلاعات با موفقیت تغییر یافت", Dialogs.Click(F, "btn_OK_Click").Single());
+            }
             Student R = new Student();
             R.ShowInfo(222223L);
             Assert.Equal(9000, R.Price);
