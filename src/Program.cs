@@ -13,6 +13,9 @@ namespace Self_Project
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An error that a screen does not catch is shown, and the screen stays open.
+            Application.ThreadException += (sender, e) =>
+                MessageBox.Show(e.Exception.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
             Application.Run(new Login());
         }
     }

@@ -69,9 +69,11 @@ namespace SSG_TextBox
             set
             {
                 _align = value;
+                // The side is meant as seen; a right-to-left box mirrors HorizontalAlignment.
+                bool Mirrored = RightToLeft == RightToLeft.Yes;
                 if (value == SSG_Align.Center) Box.TextAlign = HorizontalAlignment.Center;
-                else if (value == SSG_Align.Right || value == SSG_Align.right__Left) Box.TextAlign = HorizontalAlignment.Right;
-                else Box.TextAlign = HorizontalAlignment.Left;
+                else if (value == SSG_Align.Right || value == SSG_Align.right__Left) Box.TextAlign = Mirrored ? HorizontalAlignment.Left : HorizontalAlignment.Right;
+                else Box.TextAlign = Mirrored ? HorizontalAlignment.Right : HorizontalAlignment.Left;
             }
         }
 
