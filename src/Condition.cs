@@ -101,7 +101,7 @@ public class Condition
     /// <param name="Index">اندیس شرط</param>
     public Conditions ReturnCondition(int Index)
     {
-        if (Index > Tedad_Item) throw new Exception("اندیس وارد شده، خارج از محدوده است");
+        if (Index >= Tedad_Item) throw new Exception("اندیس وارد شده، خارج از محدوده است");
 
         return Condition_Value[Index];
     }

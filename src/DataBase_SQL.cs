@@ -22,8 +22,8 @@ public class DataBase_SQL
     /// parameters left by the previous one.
     /// </summary>
     private static SqlConnection Con = new SqlConnection();
-    private static SqlCommand Cmd = new SqlCommand();
-    private static SqlDataAdapter DA = new SqlDataAdapter();
+    private static SqlCommand Cmd = new SqlCommand { Connection = Con };
+    private static SqlDataAdapter DA = new SqlDataAdapter { SelectCommand = new SqlCommand { Connection = Con } };
 
     /// <summary>
     /// این متد برای نصب و راه اندازی عمل می نماید
@@ -32,9 +32,9 @@ public class DataBase_SQL
     {
         if (Server == "" || DataBaseName == "") throw new Exception("خصوصیات بانک اطلاعاتی، تعیین نشده است\nرا فراخوانی کنید Initialize() لطفا متد");
 
-        // The connection is built and opened only once and then stays open. Later setting changes
-        // take effect only through RestartDB.
-        if (Con.ConnectionString == "")
+        // The connection is built and opened whenever it is not open, and then stays open. While it
+        // is open, later setting changes take effect only through RestartDB.
+        if (Con.State != ConnectionState.Open)
         {
             DA.SelectCommand = new SqlCommand();
             // The bool renders as True/False. Server "S", DataBaseName "D" gives "Data
@@ -55,7 +55,8 @@ public class DataBase_SQL
     {
         if (Server == "" || DataBaseName == "") throw new Exception("خصوصیات بانک اطلاعاتی، تعیین نشده است\nرا فراخوانی کنید Initialize() لطفا متد");
 
-        // Cmd and DA keep the same Con object, so reopening it needs no rewiring.
+        // Cmd and DA are wired to the same Con object from the start, so reopening it needs no
+        // rewiring.
         Con.Close();
         Con.ConnectionString = "Data Source=" + Server + ";Initial Catalog=" + DataBaseName + ";Integrated Security=" + IntegratedSecurity;
         if (UserID != "") Con.ConnectionString += ";User ID=" + UserID + ";Password=" + Password;
@@ -78,7 +79,7 @@ public class DataBase_SQL
         Field_Names = Field_Names.Replace(" ", "").Replace("@", "");
 
         //================== معرفی متغیرها
-        string[] FieldsArray = Field_Names.Split(',');
+        string[] FieldsArray = Field_Names.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
         //================== چک کردن ورودی ها
         if (FieldsArray.Length != SQL_Values.Length && Operation != DBOperation.Select && Operation != DBOperation.Delete) throw new Exception("تعداد پارامتر ورودی با تعداد مقادیر ورودی برابر نیست");
@@ -296,6 +297,7 @@ public class DataBase_SQL
 
         // Clears parameters left by an earlier Action select on the shared adapter.
         DA.SelectCommand.Parameters.Clear();
+        DA.SelectCommand.CommandType = CommandType.Text;
         DA.SelectCommand.CommandText = StrSQL;
         DA.Fill(Result_Table);
 

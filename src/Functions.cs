@@ -41,7 +41,7 @@ namespace Self_Project
       if (Convert.IsDBNull(dt.Rows[0][0]))
         return 0;
       else
-        return (Convert.ToInt16(dt.Rows[0][0]) + 1);
+        return (Convert.ToInt32(dt.Rows[0][0]) + 1);
     }
     // ------------------------------------------------------ \\
     public static int Sub2Date(string Date1, string Date2)
@@ -68,11 +68,11 @@ namespace Self_Project
         M2 = Convert.ToInt16(Date2.Substring(5, 2));
         R2 = Convert.ToInt16(Date2.Substring(8, 2));
 
-        // Counts days from the start of 1387, and years with i % 4 == 1 get 366 days. Years before
-        // 1387 add nothing.
+        // Counts days from the start of 1387, and years with i % 4 == 3 (1387, 1391, ...) get 366
+        // days. Years before 1387 add nothing.
         for (i = 1387; i < Y1; i++)
         {
-          if (i % 4 == 1)
+          if (i % 4 == 3)
             T1 += 366;
           else
             T1 += 365;
@@ -82,7 +82,7 @@ namespace Self_Project
 
         for (i = 1387; i < Y2; i++)
         {
-          if (i % 4 == 1)
+          if (i % 4 == 3)
             T2 += 366;
           else
             T2 += 365;
@@ -90,8 +90,8 @@ namespace Self_Project
         T2 += Day[M2 - 1];
         T2 += R2;
 
-        // Result is Date1 minus Date2 in days. For example, "1388/01/01" gives T1 = 365 + 0 + 1 =
-        // 366 and "1387/12/29" gives T2 = 0 + 336 + 29 = 365, so the result is 1.
+        // Result is Date1 minus Date2 in days. For example, "1388/01/01" gives T1 = 366 + 0 + 1 =
+        // 367 and "1387/12/29" gives T2 = 0 + 336 + 29 = 365, so the result is 2.
         return Convert.ToInt32(T1 - T2);
       }
     }

@@ -38,6 +38,7 @@ namespace Self_Project
                 objFood.FoodType = Food.FoodTypes.صبحانه;
                 objFood.FoodName = txt_Insert_Breakfast.TEXT;
                 objFood.Create();
+                objFood.ShowFoodNames(Food.FoodTypes.صبحانه, lst_Update_Breackfast);
                 MessageBox.Show("اطلاعات با موفقیت ثبت شد", "ثبت غذا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txt_Insert_Breakfast.TEXT = "";
                 txt_Insert_Breakfast.Focus();
@@ -61,6 +62,7 @@ namespace Self_Project
                 objFood.FoodType = Food.FoodTypes.نهار;
                 objFood.FoodName = txt_Insert_Launch.TEXT;
                 objFood.Create();
+                objFood.ShowFoodNames(Food.FoodTypes.نهار, lst_Update_Launch);
                 MessageBox.Show("اطلاعات با موفقیت ثبت شد", "ثبت غذا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txt_Insert_Launch.TEXT = "";
                 txt_Insert_Launch.Focus();
@@ -84,6 +86,7 @@ namespace Self_Project
                 objFood.FoodType = Food.FoodTypes.شام;
                 objFood.FoodName = txt_Insert_Dinner.TEXT;
                 objFood.Create();
+                objFood.ShowFoodNames(Food.FoodTypes.شام, lst_Update_Dinner);
                 MessageBox.Show("اطلاعات با موفقیت ثبت شد", "ثبت غذا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txt_Insert_Dinner.TEXT = "";
                 txt_Insert_Dinner.Focus();
@@ -188,6 +191,8 @@ namespace Self_Project
                     // not enough.
                     objFood.Radif = Radif_BreakFast;
                     objFood.Update();
+                    objFood.ShowFoodNames(Food.FoodTypes.صبحانه, lst_Update_Breackfast);
+                    lst_Update_Breackfast.SelectedValue = objFood.Radif;
                     MessageBox.Show("اطلاعات با موفقیت ثبت شد", "ثبت غذا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txt_Update_Breackfast.TEXT = "";
                     lst_Update_Breackfast.Focus();
@@ -228,6 +233,8 @@ namespace Self_Project
                     objFood.FoodName = txt_Update_Launch.TEXT;
                     objFood.Radif = Radif_Launch;
                     objFood.Update();
+                    objFood.ShowFoodNames(Food.FoodTypes.نهار, lst_Update_Launch);
+                    lst_Update_Launch.SelectedValue = objFood.Radif;
                     MessageBox.Show("اطلاعات با موفقیت ثبت شد", "ثبت غذا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txt_Update_Launch.TEXT = "";
                     lst_Update_Launch.Focus();
@@ -268,6 +275,8 @@ namespace Self_Project
                     objFood.FoodName = txt_Update_Dinner.TEXT;
                     objFood.Radif = Radif_Dinner;
                     objFood.Update();
+                    objFood.ShowFoodNames(Food.FoodTypes.شام, lst_Update_Dinner);
+                    lst_Update_Dinner.SelectedValue = objFood.Radif;
                     MessageBox.Show("اطلاعات با موفقیت ثبت شد", "ثبت غذا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txt_Update_Dinner.TEXT = "";
                     lst_Update_Dinner.Focus();

@@ -121,19 +121,19 @@ namespace Self_Project
             DGV1.Columns[6].Width = 50;
         }
 
-        private void DGV1_DoubleClick(object sender, EventArgs e)
+        private void DGV1_DoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (DGV1.CurrentCell == null)
+            // A double-click on a header gives row -1; one below the rows raises no cell event.
+            if (e.RowIndex < 0)
                 return;
-            // Uses the current cell's row, which the double-click has already selected.
-            STDNUM = DGV1.Rows[DGV1.CurrentCell.RowIndex].Cells[0].Value.ToString();
+            STDNUM = DGV1.Rows[e.RowIndex].Cells[0].Value.ToString();
             this.Close();
         }
 
-        private void SearchStudent_Activated(object sender, EventArgs e)
+        private void SearchStudent_Shown(object sender, EventArgs e)
         {
-            // Runs each time the form is activated. If R1 is already checked, no CheckedChanged
-            // fires and the box states stay as they were.
+            // Runs once, when the form is first shown, so a mode the user picks later is kept. If R1
+            // is already checked, no CheckedChanged fires and the box states stay as they were.
             R1.Checked = true;
         }
 
@@ -202,7 +202,7 @@ namespace Self_Project
             this.DGV1.ReadOnly = true;
             this.DGV1.Size = new Size(749, 461);
             this.DGV1.TabIndex = 6;
-            this.DGV1.DoubleClick += new EventHandler(this.DGV1_DoubleClick);
+            this.DGV1.CellDoubleClick += new DataGridViewCellEventHandler(this.DGV1_DoubleClick);
             // 
             // txt_Student_ID
             // 
@@ -320,7 +320,7 @@ namespace Self_Project
             this.RightToLeft = RightToLeft.Yes;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "جستجوی دانشجویان";
-            this.Activated += new EventHandler(this.SearchStudent_Activated);
+            this.Shown += new EventHandler(this.SearchStudent_Shown);
             ((ISupportInitialize)(this.DGV1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -166,8 +166,7 @@ namespace Self_Project
 
         private void lst_Weeks_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Errors other than a bad week number are ignored, and the radio buttons keep their
-            // previous state.
+            // Any other error is shown too; the radio buttons then keep their previous state.
             try
             {
                 // Reloads the saved state on every selection change, so the radio buttons show
@@ -188,8 +187,9 @@ namespace Self_Project
                 MessageBox.Show(exception.Message, "روزهای تعطیل", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 this.lst_Weeks.Focus();
             }
-            catch
+            catch (Exception exception)
             {
+                MessageBox.Show(exception.Message, "روزهای تعطیل", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

@@ -11,7 +11,8 @@ Create Table FoodTime (Sobhane_Start nvarchar(8), Sobhane_End nvarchar(8), Nahar
 Create Table CancelDay (Num smallint);
 Create Table BackUPAddress (Address nvarchar(260));
 
-Insert Into Users Values ('admin', '123456', 1, 1, 1, 1, 1, 1);
+-- admin's password 123456, salted and hashed as User.HashPass stores it.
+Insert Into Users Values ('admin', 'ukBcTTMZfLtavjm4HA/u4VLZhVdZX6mo3mehdvqwg/xjO/aG', 1, 1, 1, 1, 1, 1);
 Insert Into NumberOfWeek Values (1);
 Insert Into FoodTime Values ('07:00:00', '09:00:00', '12:00:00', '14:00:00', '19:00:00', '21:00:00');
 Insert Into CancelDay Values (2);

@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Security.Cryptography;
 
 namespace Self_Project
 {
@@ -43,11 +45,10 @@ namespace Self_Project
         {
             ControlInfo();
             System.Data.DataTable T = new System.Data.DataTable();
-            Condition C = new Condition(2);
-            C.AddCondition("UserName", Operatotrs.مساوی, _userName,Concat_Type.And);
-            C.AddCondition("Pass", Operatotrs.مساوی, _password, Concat_Type.None);
-            T = DataBase_SQL.Action(DBOperation.Select, C, "Users", "UserName");
-            if (T.Rows.Count > 0)
+            Condition C = new Condition(1);
+            C.AddCondition("UserName", Operatotrs.مساوی, _userName, Concat_Type.None);
+            T = DataBase_SQL.Action(DBOperation.Select, C, "Users", "UserName,Pass");
+            if (T.Rows.Count > 0 && IsPass(_password, T.Rows[0]["Pass"].ToString()))
             {
                 _userName = T.Rows[0][0].ToString();
                 return true;
@@ -75,7 +76,7 @@ namespace Self_Project
         {
             ControlInfo();
             DataBase_SQL.Action(DBOperation.Insert, null, "Users", "UserName,Pass,Access_Student, Access_Food, Access_Vacation, Access_Reserve, Access_BackUP, Access_Users",
-                _userName, _password,Access_Student,Access_Food,Access_Vacation,Access_Reserve,Access_BackUP,Access_Users
+                _userName, HashPass(_password),Access_Student,Access_Food,Access_Vacation,Access_Reserve,Access_BackUP,Access_Users
                 );
         }
         public void ShowInfo(string UserName)
@@ -99,7 +100,7 @@ namespace Self_Project
             Condition C = new Condition(1);
             C.AddCondition("UserName",Operatotrs.مساوی,UserName,Concat_Type.None);
             DataBase_SQL.Action(DBOperation.Update, C, "Users", "UserName,Pass,Access_Student, Access_Food, Access_Vacation, Access_Reserve, Access_BackUP, Access_Users",
-                _userName, _password, Access_Student, Access_Food, Access_Vacation, Access_Reserve, Access_BackUP, Access_Users);
+                _userName, HashPass(_password), Access_Student, Access_Food, Access_Vacation, Access_Reserve, Access_BackUP, Access_Users);
         }
         public void DeleteUser()
         {
@@ -123,6 +124,23 @@ namespace Self_Project
             Access_Reserve = Convert.ToBoolean(T.Rows[0]["Access_Reserve"]);
             Access_BackUP = Convert.ToBoolean(T.Rows[0]["Access_BackUP"]);
             Access_Users = Convert.ToBoolean(T.Rows[0]["Access_Users"]);
+        }
+        /// <summary>
+        /// Pass holds a password as Base64 of a random 16-byte salt followed by the 20-byte PBKDF2
+        /// hash of the password with that salt.
+        /// </summary>
+        private static string HashPass(string Password, byte[] Salt = null)
+        {
+            if (Salt == null)
+                new RNGCryptoServiceProvider().GetBytes(Salt = new byte[16]);
+            byte[] Hash = new Rfc2898DeriveBytes(Password, Salt, 10000).GetBytes(20);
+            return Convert.ToBase64String(Salt.Concat(Hash).ToArray());
+        }
+        private static bool IsPass(string Password, string Stored)
+        {
+            byte[] Salt = new byte[16];
+            Array.Copy(Convert.FromBase64String(Stored), Salt, 16);
+            return HashPass(Password, Salt) == Stored;
         }
      
 

@@ -19,6 +19,11 @@ namespace System.Data.SqlClient
 
         public string ConnectionString { get; set; } = "";
 
+        public ConnectionState State
+        {
+            get { return Inner.State; }
+        }
+
         public void Open()
         {
             DbConnectionStringBuilder Builder = new DbConnectionStringBuilder { ConnectionString = ConnectionString };

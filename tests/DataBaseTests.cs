@@ -9,10 +9,12 @@ namespace Self_Project.Tests
         [Fact]
         public void UpdateWritesTheEditedRowsOfTheLastSelect()
         {
-            DataTable T = DataBase_SQL.Action(DBOperation.Select, null, "Users", "UserName,Pass");
-            T.Rows[0]["Pass"] = "abcdef";
+            DataTable T = DataBase_SQL.Action(DBOperation.Select, null, "Users", "UserName,Access_Food");
+            T.Rows[0]["Access_Food"] = false;
             DataBase_SQL.Update(T);
-            Assert.True(new User { UserName = "admin", Password = "abcdef" }.IsCorrectUser());
+            User U = new User();
+            U.LoadAccess("admin");
+            Assert.False(U.Access_Food);
         }
 
         [Fact]
@@ -24,6 +26,12 @@ namespace Self_Project.Tests
             Assert.False(new User { UserName = "clerk" }.IsDuplicate());
             DataBase_SQL.DataBaseName = First;
             DataBase_SQL.RestartDB();
+            Assert.True(new User { UserName = "clerk" }.IsDuplicate());
+
+            // A database that can't be opened leaves the next call, with good settings, to open it.
+            DataBase_SQL.DataBaseName = "Missing/" + First;
+            Assert.ThrowsAny<Exception>(() => DataBase_SQL.RestartDB());
+            DataBase_SQL.DataBaseName = First;
             Assert.True(new User { UserName = "clerk" }.IsDuplicate());
         }
 

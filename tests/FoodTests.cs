@@ -22,6 +22,7 @@ namespace Self_Project.Tests
                 Dialogs.Click(F, "btn_Insert_Launch_Click");
                 Dialogs.Get<SSGTextBox>(F, "txt_Insert_Dinner").TEXT = "";
                 Assert.Equal("نام غذای وارد شده، معتبر نیست", Dialogs.Click(F, "btn_Insert_Dinner_Click").Single());
+                Assert.Equal(2, Dialogs.Get<ListBox>(F, "lst_Update_Launch").Items.Count);
             }
             using (ManageFoodName F = new ManageFoodName())
             {
@@ -35,6 +36,9 @@ namespace Self_Project.Tests
                 Assert.Equal("قورمه سبزی", Dialogs.Get<SSGTextBox>(F, "txt_Update_Launch").TEXT);
                 Dialogs.Get<SSGTextBox>(F, "txt_Update_Launch").TEXT = "قیمه";
                 Dialogs.Click(F, "btn_Update_Launch_Click");
+                Assert.Equal("قیمه", Lunch.Text);
+                Dialogs.Get<SSGTextBox>(F, "txt_Update_Launch").TEXT = "قورمه سبزی";
+                Dialogs.Click(F, "btn_Update_Launch_Click");
             }
             ListBox Names = new ListBox();
             using (Form F = new Form())
@@ -42,8 +46,12 @@ namespace Self_Project.Tests
                 F.Controls.Add(Names);
                 F.Show();
                 new Food().ShowFoodNames(Food.FoodTypes.نهار, Names);
-                Assert.Equal(new[] { "چلو کباب", "قیمه" }, ((DataTable)Names.DataSource).Rows.Cast<DataRow>().Select(R => R["FoodName"]));
+                Assert.Equal(new[] { "چلو کباب", "قورمه سبزی" }, ((DataTable)Names.DataSource).Rows.Cast<DataRow>().Select(R => R["FoodName"]));
             }
+            DataBase_SQL.Action(DBOperation.Insert, null, "Food", "Radif,FoodType,FoodName", 40000, 2, "آش");
+            Food Soup = new Food { FoodType = Food.FoodTypes.شام, FoodName = "سوپ" };
+            Soup.Create();
+            Assert.Equal(40001, Soup.Radif);
         }
 
         [Fact]

@@ -100,6 +100,7 @@ namespace Self_Project.Tests
 
             DataBase_SQL.Action(DBOperation.Delete, null, "HafteDetail");
             Assert.Equal("", new Week().FindHafteID());
+            Assert.Equal(2, Functions.Sub2Date("1388/01/01", "1387/12/29"));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SSG_TextBox;
 using Xunit;
@@ -103,18 +104,29 @@ namespace Self_Project.Tests
         }
 
         /// <summary>
-        /// Picks the student in the search window that the form opens, as a user double-clicks its row.
+        /// Picks the student in the search window that the form opens, as a user double-clicks its row;
+        /// a double-click on the header first picks nothing.
         /// </summary>
         static void OpenFor(Form F, string StdNum)
         {
+            bool Kept = false;
             Dialogs.Run(F.Show, OnDialog: Search =>
             {
                 Dialogs.Get<SSGTextBox>(Search, "txt_Student_ID").TEXT = StdNum;
                 DataGridView DGV = Dialogs.Get<DataGridView>(Search, "DGV1");
                 DGV.CurrentCell = DGV.Rows[0].Cells[1];
-                Dialogs.Click(Search, "DGV1_DoubleClick");
+                Cursor.Position = DGV.PointToScreen(new System.Drawing.Point(DGV.Width / 2, 5));
+                Raise(DGV, "OnDoubleClick", EventArgs.Empty);
+                Kept = Search.Visible && Dialogs.Get<string>(Search, "STDNUM") == "";
+                Raise(DGV, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0));
             });
+            Assert.True(Kept);
             Assert.True(F.Enabled);
+        }
+
+        static void Raise(DataGridView DGV, string On, EventArgs E)
+        {
+            typeof(DataGridView).GetMethod(On, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { E.GetType() }, null).Invoke(DGV, new object[] { E });
         }
 
         [Fact]

@@ -14,6 +14,10 @@ namespace Self_Project.Tests
             Assert.True(U.IsCorrectUser());
             U.Password = "1234567";
             Assert.False(U.IsCorrectUser());
+
+            new User { UserName = "clerk", Password = "abcdef" }.CreateUser();
+            Assert.DoesNotContain("abcdef", DataBase_SQL.Action(DBOperation.Select, null, "Users", "Pass").Rows.Cast<System.Data.DataRow>().Select(R => R[0]));
+            Assert.True(new User { UserName = "clerk", Password = "abcdef" }.IsCorrectUser());
         }
 
         [Fact]
