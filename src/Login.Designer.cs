@@ -68,7 +68,7 @@ namespace Self_Project
             this.label1.TabIndex = 4;
             this.label1.Text = "نام کاربری :";
             this.txt_Pass.CultureType = SSGTextBox.SSG_Cultures.RightToLeft;
-            this.txt_Pass.Font = new Font("Tahoma", 8f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            this.txt_Pass.Font = new Font("Tahoma", 8f, FontStyle.Regular, GraphicsUnit.Point, 178);
             this.txt_Pass.LabelText = "رمز عبور :";
             this.txt_Pass.Location = new Point(16, 52);
             this.txt_Pass.Margin = new Padding(7, 8, 7, 8);
@@ -97,7 +97,7 @@ namespace Self_Project
             base.Controls.Add(this.btn_Cancel);
             base.Controls.Add(this.btn_OK);
             base.Controls.Add(this.txt_UserName);
-            this.Font = new Font("Tahoma", 8f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            this.Font = new Font("Tahoma", 8f, FontStyle.Regular, GraphicsUnit.Point, 178);
             this.ForeColor = Color.Black;
             base.Icon = (Icon) manager.GetObject("$this.Icon");
             base.KeyPreview = true;

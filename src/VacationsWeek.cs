@@ -86,37 +86,37 @@ namespace Self_Project
             this.btn_OK = new Button();
             base.SuspendLayout();
             this.label1.AutoSize = true;
-            this.label1.Location = new Point(0x8b, 15);
+            this.label1.Location = new Point(139, 15);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x47, 13);
+            this.label1.Size = new Size(71, 13);
             this.label1.TabIndex = 4;
             this.label1.Text = "شماره هفته :";
             this.lst_Weeks.DropDownStyle = ComboBoxStyle.DropDownList;
             this.lst_Weeks.FormattingEnabled = true;
             this.lst_Weeks.Location = new Point(12, 12);
-            this.lst_Weeks.MaxDropDownItems = 0x23;
+            this.lst_Weeks.MaxDropDownItems = 35;
             this.lst_Weeks.Name = "lst_Weeks";
-            this.lst_Weeks.Size = new Size(0x79, 0x15);
+            this.lst_Weeks.Size = new Size(121, 21);
             this.lst_Weeks.TabIndex = 0;
             this.lst_Weeks.SelectedIndexChanged += new EventHandler(this.lst_Weeks_SelectedIndexChanged);
             this.label2.AutoSize = true;
-            this.label2.Location = new Point(0x93, 0x35);
+            this.label2.Location = new Point(147, 53);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(0x30, 13);
+            this.label2.Size = new Size(48, 13);
             this.label2.TabIndex = 5;
             this.label2.Text = "وضعیت :";
             this.R_Vacation.AutoSize = true;
-            this.R_Vacation.Location = new Point(0x4f, 0x33);
+            this.R_Vacation.Location = new Point(79, 51);
             this.R_Vacation.Name = "R_Vacation";
-            this.R_Vacation.Size = new Size(0x36, 0x11);
+            this.R_Vacation.Size = new Size(54, 17);
             this.R_Vacation.TabIndex = 1;
             this.R_Vacation.Text = "تعطیل";
             this.R_Vacation.UseVisualStyleBackColor = true;
             this.R_Normal.AutoSize = true;
             this.R_Normal.Checked = true;
-            this.R_Normal.Location = new Point(12, 0x33);
+            this.R_Normal.Location = new Point(12, 51);
             this.R_Normal.Name = "R_Normal";
-            this.R_Normal.Size = new Size(50, 0x11);
+            this.R_Normal.Size = new Size(50, 17);
             this.R_Normal.TabIndex = 2;
             this.R_Normal.TabStop = true;
             this.R_Normal.Text = "عادی";
@@ -125,9 +125,9 @@ namespace Self_Project
             this.btn_Cancel.ForeColor = Color.Black;
             this.btn_Cancel.Image = Self_Project.Properties.Resources.Cancel;
             this.btn_Cancel.ImageAlign = ContentAlignment.MiddleLeft;
-            this.btn_Cancel.Location = new Point(12, 0x54);
+            this.btn_Cancel.Location = new Point(12, 84);
             this.btn_Cancel.Name = "btn_Cancel";
-            this.btn_Cancel.Size = new Size(0x51, 0x1a);
+            this.btn_Cancel.Size = new Size(81, 26);
             this.btn_Cancel.TabIndex = 4;
             this.btn_Cancel.Text = "انصراف";
             this.btn_Cancel.UseVisualStyleBackColor = true;
@@ -135,16 +135,16 @@ namespace Self_Project
             this.btn_OK.ForeColor = Color.Black;
             this.btn_OK.Image = Self_Project.Properties.Resources.OK;
             this.btn_OK.ImageAlign = ContentAlignment.MiddleLeft;
-            this.btn_OK.Location = new Point(0x79, 0x54);
+            this.btn_OK.Location = new Point(121, 84);
             this.btn_OK.Name = "btn_OK";
-            this.btn_OK.Size = new Size(0x51, 0x1a);
+            this.btn_OK.Size = new Size(81, 26);
             this.btn_OK.TabIndex = 3;
             this.btn_OK.Text = "تائید";
             this.btn_OK.UseVisualStyleBackColor = true;
             this.btn_OK.Click += new EventHandler(this.btn_OK_Click);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0xdb, 0x79);
+            base.ClientSize = new Size(219, 121);
             base.Controls.Add(this.btn_Cancel);
             base.Controls.Add(this.btn_OK);
             base.Controls.Add(this.R_Normal);
@@ -152,7 +152,7 @@ namespace Self_Project
             base.Controls.Add(this.label2);
             base.Controls.Add(this.label1);
             base.Controls.Add(this.lst_Weeks);
-            this.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            this.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
             base.Icon = (Icon) manager.GetObject("$this.Icon");
             base.MaximizeBox = false;
             base.Name = "VacationsWeek";
@@ -199,7 +199,7 @@ namespace Self_Project
             int weekNum = this.objWeek.WeekNum;
             // Weeks below 10 are added as zero-padded strings and the rest as ints. Both read back
             // through Text, so week 7 shows as "07".
-            while (weekNum <= 0x34)
+            while (weekNum <= 52)
             {
                 if (weekNum < 10)
                 {
