@@ -229,7 +229,7 @@ namespace Self_Project
 			SearchStudent ss = new SearchStudent();
 			ss.ShowDialog();
 			this.STDNUM = ss.STDNUM;
-			if (!(this.STDNUM == "") && this.STDNUM != null)
+			if (this.STDNUM != "" && this.STDNUM != null)
 			{
 				StudentType ST = new StudentType();
 				// The type list must be filled before SelectedValue is set further down, or the
@@ -267,7 +267,7 @@ namespace Self_Project
 
 		private void btn_OK_Click(object sender, EventArgs e)
 		{
-			if (!(this.txt_Student_ID.TEXT == "") && !(this.txt_Cart_ID.TEXT == "") && !(this.txt_Student_Name.TEXT == "") && !(this.txt_Student_Family.TEXT == ""))
+			if (this.txt_Student_ID.TEXT != "" && this.txt_Cart_ID.TEXT != "" && this.txt_Student_Name.TEXT != "" && this.txt_Student_Family.TEXT != "")
 			{
 				Student s = new Student();
 				try
@@ -342,9 +342,9 @@ namespace Self_Project
 						s.ChangeInfo(Student.ChangeType.Student, this.STDNUM);
 						MessageBox.Show("اطلاعات با موفقیت تغییر یافت", "تغییر اطلاعات", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
-						MessageBox.Show(ex2.Message, "خطا در عملیات", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						MessageBox.Show(ex.Message, "خطا در عملیات", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						return;
 					}
 					base.Close();

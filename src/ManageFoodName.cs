@@ -132,7 +132,7 @@ namespace Self_Project
             }
             // This chained assignment fills the edit box and also stores the original name, which
             // the update button compares against.
-            Name_BreakFast = txt_Update_Breackfast.TEXT = lst_Update_Breackfast.Text.ToString();
+            Name_BreakFast = txt_Update_Breackfast.TEXT = lst_Update_Breackfast.Text;
         }
 
         private void lst_Update_Launch_SelectedIndexChanged(object sender, EventArgs e)
@@ -145,7 +145,7 @@ namespace Self_Project
             {
                 return;
             }
-            Name_Launch = txt_Update_Launch.TEXT = lst_Update_Launch.Text.ToString();
+            Name_Launch = txt_Update_Launch.TEXT = lst_Update_Launch.Text;
         }
 
         private void lst_Update_dinner_SelectedIndexChanged(object sender, EventArgs e)
@@ -158,7 +158,7 @@ namespace Self_Project
             {
                 return;
             }
-            Name_Dinner = txt_Update_Dinner.TEXT = lst_Update_Dinner.Text.ToString();
+            Name_Dinner = txt_Update_Dinner.TEXT = lst_Update_Dinner.Text;
         }
 
         /// <summary>

@@ -121,7 +121,7 @@ namespace Self_Project
             DGV1.Columns[6].Width = 50;
         }
 
-        private void DGV1_DoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void DGV1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A double-click on a header gives row -1; one below the rows raises no cell event.
             if (e.RowIndex < 0)
@@ -202,7 +202,7 @@ namespace Self_Project
             this.DGV1.ReadOnly = true;
             this.DGV1.Size = new Size(749, 461);
             this.DGV1.TabIndex = 6;
-            this.DGV1.CellDoubleClick += new DataGridViewCellEventHandler(this.DGV1_DoubleClick);
+            this.DGV1.CellDoubleClick += new DataGridViewCellEventHandler(this.DGV1_CellDoubleClick);
             // 
             // txt_Student_ID
             // 

@@ -59,9 +59,9 @@ namespace Self_Project
                 MessageBox.Show(exception.Message, "هفته تعطیل", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 this.lst_Weeks.Focus();
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                MessageBox.Show(exception2.Message, "هفته های تعطیل", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, "هفته های تعطیل", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
